@@ -121,11 +121,9 @@ namespace WindowsApplication1
                         DataGridView1.Rows.Add(printInfo.JobIdentifier, printInfo.Name, printInfo.Submitter, printInfo.TimeJobSubmitted, printInfo.NumberOfPages, printInfo.JobStatus, printInfo.NumberOfPagesPrinted);
                     }
 
-                    // The yellow band is strictly between half the quota and the quota, so a total
-                    // exactly equal to the quota matches neither branch and keeps its previous
-                    // color. Example: with quota 100, a total of 60 turns yellow, 100 changes
-                    // nothing and 101 acts on jobs.
-                    if (Conversions.ToInteger(TextBox2.Text) > Conversions.ToInteger(TextBox3.Text) / 2d & Conversions.ToInteger(TextBox2.Text) < Conversions.ToInteger(TextBox3.Text))
+                    // The yellow band is over half the quota and up to the quota itself.
+                    // Example: with quota 100, a total of 60 or 100 turns yellow and 101 acts on jobs.
+                    if (Conversions.ToInteger(TextBox2.Text) > Conversions.ToInteger(TextBox3.Text) / 2d & Conversions.ToInteger(TextBox2.Text) <= Conversions.ToInteger(TextBox3.Text))
                     {
                         PictureBox1.BackColor = Color.Yellow;
                     }
