@@ -1,4 +1,4 @@
-// Stand-in for System.Printing.PrintQueue: a queue is a folder whose file "queue" holds the lines
+// Stand-in for System.Printing.PrintQueue and its PrintPort: a queue is a folder whose file "queue" holds the lines
 // QueuePort=PORT and QueueStatus=STATUS, and whose files ID.job are its print jobs.
 using System.Collections.Generic;
 using System.IO;
