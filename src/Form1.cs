@@ -52,8 +52,10 @@ namespace WindowsApplication1
 
         private void ListBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // A name containing a backslash is rejected, which limits the choice to queues without
-            // a path prefix.
+            // Clearing the list (CARICA) leaves no item chosen. A name containing a backslash is
+            // rejected, which limits the choice to queues without a path prefix.
+            if (ListBox1.SelectedIndex < 0)
+                return;
             if (Strings.InStr(Conversions.ToString(ListBox1.Items[ListBox1.SelectedIndex]), @"\", CompareMethod.Binary) != 0)
             {
                 Interaction.MsgBox("Stampante non selezionabile! Scegli una stampante installata localmente...", MsgBoxStyle.OkOnly);

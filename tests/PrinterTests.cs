@@ -36,6 +36,9 @@ namespace WindowsApplication1.Tests
                 Assert.Equal(new[] { "Stampante non selezionabile! Scegli una stampante installata localmente..." },
                     w.Answer(() => w.Form.ListBox1.SelectedIndex = 1));
                 Assert.Equal("Laser", w.Form.Label2.Text);
+                // CARICA clears the list, which leaves no printer chosen.
+                w.Form.ListBox1.SelectedIndex = -1;
+                Assert.Equal("Laser", w.Form.Label2.Text);
             }
         }
 
