@@ -342,22 +342,30 @@ namespace WindowsApplication1
             {
                 if (printInfo.JobIdentifier == wid)
                 {
-                    if (printInfo.IsPaused)
+                    try
                     {
-                        printInfo.Resume();
-                        stato = 1;
-                        Interaction.MsgBox("Lavoro riavviato!", MsgBoxStyle.OkOnly);
+                        if (printInfo.IsPaused)
+                        {
+                            printInfo.Resume();
+                            stato = 1;
+                            Interaction.MsgBox("Lavoro riavviato!", MsgBoxStyle.OkOnly);
+                        }
+                        else if (printInfo.IsSpooling | printInfo.IsPrinting)
+                        {
+                            printInfo.Pause();
+                            stato = 1;
+                            Interaction.MsgBox("Lavoro in pausa!", MsgBoxStyle.OkOnly);
+                        }
+                        else
+                        {
+                            stato = 1;
+                            Interaction.MsgBox("Stato del lavoro non gestibile!", MsgBoxStyle.OkOnly);
+                        }
                     }
-                    else if (printInfo.IsSpooling | printInfo.IsPrinting)
-                    {
-                        printInfo.Pause();
-                        stato = 1;
-                        Interaction.MsgBox("Lavoro in pausa!", MsgBoxStyle.OkOnly);
-                    }
-                    else
+                    catch (Exception ex)
                     {
                         stato = 1;
-                        Interaction.MsgBox("Stato del lavoro non gestibile!", MsgBoxStyle.OkOnly);
+                        Interaction.MsgBox("Impossibile mettere in pausa o riavviare!", MsgBoxStyle.OkOnly);
                     }
 
                 }

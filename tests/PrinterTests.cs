@@ -136,6 +136,8 @@ namespace WindowsApplication1.Tests
                 Assert.Contains("JobStatus=Paused, Printing", File.ReadAllText(job));
                 Assert.Equal(new[] { "Lavoro riavviato!" }, w.Answer(w.Form.Button5.PerformClick));
                 Assert.Contains("JobStatus=Printing", File.ReadAllText(job));
+                using (new FileStream(job, FileMode.Open, FileAccess.Read, FileShare.Read))
+                    Assert.Equal(new[] { "Impossibile mettere in pausa o riavviare!" }, w.Answer(w.Form.Button5.PerformClick));
             }
         }
 
