@@ -109,7 +109,10 @@ namespace WindowsApplication1
                 // The queue is fetched again on every tick so that its job list and status are
                 // current. Any failure, including a null pserver or printer name, only sets the
                 // status label.
+                var previous = queue;
                 queue = pserver.GetPrintQueue(nomestampante);
+                if (previous != null)
+                    previous.Dispose();
                 Application.DoEvents();
                 TextBox1.Text = Conversions.ToString(queue.NumberOfJobs);
                 var info = queue.GetPrintJobInfoCollection();

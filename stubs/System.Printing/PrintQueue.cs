@@ -5,7 +5,7 @@ using System.IO;
 
 namespace System.Printing
 {
-    public class PrintQueue
+    public class PrintQueue : IDisposable
     {
         private readonly string folder;
 
@@ -41,6 +41,11 @@ namespace System.Printing
                 jobs.Add(new PrintSystemJobInfo(jobFile));
             jobs.Sort((a, b) => a.JobIdentifier.CompareTo(b.JobIdentifier));
             return jobs;
+        }
+
+        // A folder holds no handle, so there is nothing to release.
+        public void Dispose()
+        {
         }
     }
 
