@@ -69,7 +69,6 @@ namespace WindowsApplication1
 
         public bool controlla_idjob(int wid, PrintJobStatus wstatus, DateTime wdata, int wtotpage)
         {
-            bool controlla_idjobRet = default;
             int i;
             var loopTo = checked(DataGridView1.Rows.Count - 1);
             for (i = 0; i <= loopTo; i++)
@@ -80,12 +79,11 @@ namespace WindowsApplication1
                 {
                     DataGridView1.Rows[i].Cells[5].Value = wstatus;
                     DataGridView1.Rows[i].Cells[6].Value = wtotpage;
-                    controlla_idjobRet = true;
-                    break;
+                    return true;
                 }
             }
 
-            return controlla_idjobRet;
+            return false;
         }
 
         public void calcola_stampe()
