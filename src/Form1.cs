@@ -151,8 +151,7 @@ namespace WindowsApplication1
 
                 // The port name is read after the job loop, so if a job action throws, the status
                 // label shows the error text instead of the port.
-                var q = queue.QueuePort;
-                Label6.Text = Conversions.ToString(queue.QueueStatus) + " " + q.Name;
+                Label6.Text = Conversions.ToString(queue.QueueStatus) + " " + queue.QueuePort.Name;
             }
             catch (Exception ex)
             {
