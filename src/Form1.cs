@@ -30,8 +30,8 @@ namespace WindowsApplication1
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            TextBox2.Text = Conversions.ToString(0);
-            TextBox1.Text = Conversions.ToString(0);
+            TextBox2.Text = "0";
+            TextBox1.Text = "0";
             Label6.Text = "";
             Label2.Text = "";
             // The quota range is 100 to 100000 pages, and the scroll bar is the only way the user
@@ -88,7 +88,7 @@ namespace WindowsApplication1
 
         public void calcola_stampe()
         {
-            TextBox2.Text = Conversions.ToString(0);
+            TextBox2.Text = "0";
             int somma = 0;
             int i;
             var loopTo = checked(DataGridView1.Rows.Count - 1);
@@ -190,7 +190,7 @@ namespace WindowsApplication1
                 // quota cannot change in the middle of a session.
                 GroupBox2.Enabled = false;
                 GroupBox4.Enabled = false;
-                TextBox2.Text = Conversions.ToString(0);
+                TextBox2.Text = "0";
                 Button1.Text = "STOP";
                 ListBox1.Enabled = false;
             }
