@@ -153,7 +153,7 @@ namespace WindowsApplication1
                 // label shows the error text instead of the port.
                 Label6.Text = Conversions.ToString(queue.QueueStatus) + " " + queue.QueuePort.Name;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Label6.Text = "Errore stampante...";
             }
@@ -270,7 +270,7 @@ namespace WindowsApplication1
                 pserver = new PrintServer(Strings.Trim(Conversions.ToString(ComboBox1.Items[ComboBox1.SelectedIndex])));
                 foreach (PrintQueue pq in pserver.GetPrintQueues()) ListBox1.Items.Add(pq.Name);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Interaction.MsgBox("Impossibile collegarsi al server print!", MsgBoxStyle.OkOnly);
             }
@@ -307,7 +307,7 @@ namespace WindowsApplication1
                         stato = 1;
                         Interaction.MsgBox("Job " + Conversions.ToString(wid) + " segnato per la cancellazione!", MsgBoxStyle.OkOnly);
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         stato = 1;
                         Interaction.MsgBox("Impossibile cancellare!", MsgBoxStyle.OkOnly);
@@ -362,7 +362,7 @@ namespace WindowsApplication1
                             Interaction.MsgBox("Stato del lavoro non gestibile!", MsgBoxStyle.OkOnly);
                         }
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         stato = 1;
                         Interaction.MsgBox("Impossibile mettere in pausa o riavviare!", MsgBoxStyle.OkOnly);
