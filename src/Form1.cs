@@ -243,7 +243,7 @@ namespace WindowsApplication1
             ComboBox1.Items.Clear();
             // When CheckBox1 is checked, net view is not run and the existing
             // elenco_server_print.txt is read as it is.
-            if ((CheckBox1.Checked == false))
+            if (CheckBox1.Checked == false)
             {
                 var p = new Process();
                 p.StartInfo.RedirectStandardOutput = true;
@@ -255,7 +255,7 @@ namespace WindowsApplication1
                 p.Start();
                 // The UI thread blocks while waiting for net view to finish, so the window does
                 // not respond during the scan.
-                while ((p.HasExited == false))
+                while (p.HasExited == false)
                     Thread.Sleep(1000);
             }
 
